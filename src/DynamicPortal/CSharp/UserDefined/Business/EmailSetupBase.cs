@@ -12,6 +12,7 @@ using Welririx.Core.Components;
 using Welririx.Core.Creation;
 using Welririx.Core.Data;
 using Welririx.Core.Exceptions;
+using Component = Welririx.Core.Business.Component;
 
 
 namespace Welririx.DynamicPortal

@@ -10,6 +10,8 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Dynamic;
 using System.CodeDom.Compiler;
+using Component = Welririx.Core.Business.Component;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 
 using Welririx.LandManagement.Internal;
 

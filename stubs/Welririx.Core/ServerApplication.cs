@@ -1,5 +1,7 @@
 // Stand-in for the Welririx platform (Welririx.Core): the application server's factory, the signed-in user and e-mail.
 using System;
+using System.Configuration;
+using System.Net.Configuration;
 using System.Net.Mail;
 using Welririx.Core.Business;
 
@@ -34,15 +36,24 @@ namespace Welririx.Core
 	}
 
 	/// <summary>
-	/// Sends mail through System.Net.Mail, whose server, sender and delivery the host's config sets (system.net/mailSettings).
+	/// Sends mail through System.Net.Mail, with the server, sender and delivery of the host's config
+	/// (system.net/mailSettings/smtp); the sender and delivery are applied here, since Mono's SmtpClient reads only the server.
 	/// </summary>
 	public static class EMail
 	{
 		public static void SendMail(string to, string subject, string body)
 		{
+			SmtpSection settings = (SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp");
 			using (MailMessage message = new MailMessage())
 			using (SmtpClient client = new SmtpClient())
 			{
+				if (settings != null)
+				{
+					client.DeliveryMethod = settings.DeliveryMethod;
+					client.PickupDirectoryLocation = settings.SpecifiedPickupDirectory.PickupDirectoryLocation;
+					if (!string.IsNullOrEmpty(settings.From))
+						message.From = new MailAddress(settings.From);
+				}
 				message.To.Add(to);
 				message.Subject = subject;
 				message.Body = body;

@@ -31,9 +31,9 @@ namespace Welririx.DynamicPortal
 					if (Component.IsEmptyValue(searchParams.UserName) == false)
 					{
 						if (searchParams.UserName.IndexOf('%') > -1)
-							OrderBy.Add(new IDOperative(TablesProductFamily, m_sTableName + ".USRNAME", ComparisonOperator.StartsWithOperator, searchParams.UserName));
+							Where.Add(new IDOperative(TablesProductFamily, m_sTableName + ".USRNAME", ComparisonOperator.StartsWithOperator, searchParams.UserName));
 						else
-							OrderBy.Add(new IDOperative(TablesProductFamily, m_sTableName + ".USRNAME", ComparisonOperator.EqualsOperator, searchParams.UserName));
+							Where.Add(new IDOperative(TablesProductFamily, m_sTableName + ".USRNAME", ComparisonOperator.EqualsOperator, searchParams.UserName));
 					}
 
 					// Execute and Return Result...

@@ -208,6 +208,9 @@ namespace Welririx.DynamicPortal
 
 					res = Update();
 
+					if (res.IsSuccess)
+						res = SendNotificationEmail(DPWebUserActivity.DPWUAChangePassword);
+
 					return res;
 				}
 
@@ -273,6 +276,8 @@ namespace Welririx.DynamicPortal
 							if (res.IsSuccess)
 							{
 								res = this.CommitTransaction("A_1032_1694");
+								if (res.IsSuccess)
+									res = this.SendNotificationEmail(DPWebUserActivity.DPWUAAddUser);
 							}
 							else
 							{

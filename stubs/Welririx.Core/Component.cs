@@ -544,7 +544,7 @@ namespace Welririx.Core.Business
 		public virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
 			foreach (string column in Schema.Columns.Keys)
-				info.AddValue(column, GetValue(column));
+				info.AddValue(column, Portable(GetValue(column)));
 			info.AddValue("IsLoaded", IsLoaded);
 			info.AddValue("IsValid", IsValid);
 			info.AddValue("UserInfo", UserInfo);
@@ -595,8 +595,17 @@ namespace Welririx.Core.Business
 			{
 				object value = GetValue(column);
 				if (value != null)
-					writer.WriteElementString(column, value is DateTime ? XmlConvert.ToString((DateTime)value, XmlDateTimeSerializationMode.RoundtripKind) : Convert.ToString(value, CultureInfo.InvariantCulture));
+					writer.WriteElementString(column, Convert.ToString(Portable(value), CultureInfo.InvariantCulture));
 			}
+		}
+
+		/// <summary>
+		/// A date as round-trip text (Mono's SoapFormatter reads back no xsd:dateTime among an ISerializable's values);
+		/// other values as they are. SetValue converts the text back.
+		/// </summary>
+		private static object Portable(object value)
+		{
+			return value is DateTime ? XmlConvert.ToString((DateTime)value, XmlDateTimeSerializationMode.RoundtripKind) : value;
 		}
 
 		#endregion

@@ -3,7 +3,6 @@ using System.Configuration;
 using System.IO;
 using System.Net.Configuration;
 using Welririx.Core;
-using Welririx.Core.Business;
 using Welririx.DynamicPortal;
 using Welririx.Property;
 using Welririx.Resources;

@@ -2,8 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Xml.Serialization;
-using Welririx.Core;
-using Welririx.Core.Data;
 using Welririx.Property;
 using Xunit;
 

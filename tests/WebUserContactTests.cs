@@ -2,8 +2,6 @@ using System.IO;
 using System.Linq;
 using System.Net.Configuration;
 using System.Configuration;
-using Welririx.Core;
-using Welririx.Core.Data;
 using Welririx.Resources;
 using Xunit;
 

@@ -3,8 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Runtime.Serialization.Formatters.Soap;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
 using Xunit;
 
 namespace Welririx.DynamicPortal.Tests

@@ -337,7 +337,8 @@ namespace Welririx.Core.Business
 
 		private Result CheckAll()
 		{
-			Result res = CheckAllRequired();
+			Result res = Result.Success;
+			res = CheckAllRequired();
 			if (res.IsSuccess)
 				res = CheckChildrenInDatabase();
 			return res;
@@ -349,7 +350,8 @@ namespace Welririx.Core.Business
 		/// </summary>
 		protected Result AddInternal()
 		{
-			Result res = CheckAll();
+			Result res = Result.Success;
+			res = CheckAll();
 			if (!res.IsSuccess)
 				return res;
 
@@ -378,7 +380,8 @@ namespace Welririx.Core.Business
 		/// </summary>
 		protected Result UpdateInternal()
 		{
-			Result res = CheckAll();
+			Result res = Result.Success;
+			res = CheckAll();
 			if (!res.IsSuccess)
 				return res;
 

@@ -121,10 +121,7 @@ namespace Welririx.Core.Attributes
 
 		public ClientVisibility(VisibilityLevel level)
 		{
-			Level = level;
 		}
-
-		public VisibilityLevel Level { get; private set; }
 	}
 }
 

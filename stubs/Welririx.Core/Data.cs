@@ -63,17 +63,15 @@ namespace Welririx.Core.Data
 	}
 
 	/// <summary>
-	/// A column of a table.
+	/// A column of a component's table.
 	/// </summary>
 	public class DBRef
 	{
 		public DBRef(string table, string column)
 		{
-			Table = table;
 			Column = column;
 		}
 
-		public string Table { get; private set; }
 		public string Column { get; private set; }
 	}
 
@@ -126,26 +124,22 @@ namespace Welririx.Core.Data
 	}
 
 	/// <summary>
-	/// Names a table, or compares one of its columns, named "TABLE.COLUMN", with a value.
+	/// Names a table, or compares one of its columns, named "TABLE.COLUMN", with a value. The table is always the
+	/// one of the collection that loads.
 	/// </summary>
 	public class IDOperative
 	{
 		public IDOperative(string productFamily, string table)
 		{
-			ProductFamily = productFamily;
-			Table = table;
 		}
 
 		public IDOperative(string productFamily, string tableAndColumn, ComparisonOperator op, object value)
-			: this(productFamily, tableAndColumn.Split('.')[0])
 		{
 			Path = tableAndColumn.Split('.');
 			Operator = op;
 			Value = value;
 		}
 
-		public string ProductFamily { get; private set; }
-		public string Table { get; private set; }
 		public ComparisonOperator Operator { get; private set; }
 		public object Value { get; private set; }
 		protected string[] Path { get; set; }

@@ -36,7 +36,7 @@ namespace Welririx.DynamicPortal.Example
 			setup.NewAccountSubject = "Your portal account";
 			setup.NewAccountMessage = "Welcome, {0}. Your password is {1}.";
 			setup.ResetSubject = "Your portal password";
-			setup.ResetMessage = "The password of {0} was reset.";
+			setup.ResetMessage = "The new password of {0} is {1}.";
 			show("Add e-mail setup 1001", setup.Add());
 
 			SecurityQuestion question = (SecurityQuestion)ServerApplication.NewComponent("Welririx.Resources.SecurityQuestion", admin);

@@ -1,7 +1,11 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Net.Configuration;
 using System.Runtime.Serialization.Formatters.Soap;
+using Infor.Security.Cryptography;
+using Infor.Security.Cryptography.HashAlgorithms;
 using Welririx.Core;
 using Xunit;
 
@@ -154,8 +158,13 @@ namespace Welririx.DynamicPortal.Tests
 			loaded.NumberOfLoginAttempted = 3;
 			loaded.NumberOfAnswerAttempted = 2;
 			Assert.True(loaded.Update().IsSuccess);
+			DirectoryInfo pickup = Directory.CreateDirectory(((SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp")).SpecifiedPickupDirectory.PickupDirectoryLocation);
+			foreach (FileInfo old in pickup.GetFiles())
+				old.Delete();
+			WebUser reset = Reloaded(user);
+			reset.emailAddress = "reset@example.org";
 
-			Result res = Reloaded(user).ResetPassword();
+			Result res = reset.ResetPassword();
 
 			Assert.True(res.IsSuccess, res.ToString());
 			WebUser stored = Reloaded(user);
@@ -163,6 +172,9 @@ namespace Welririx.DynamicPortal.Tests
 			Assert.Equal(0, stored.NumberOfLoginAttempted);
 			Assert.Equal(0, stored.NumberOfAnswerAttempted);
 			Assert.Equal("Password reset by admin", LogsOf(user).Last().OldValue);
+			Assert.NotEqual("", reset.inputPassword);
+			Assert.True(new HashManager<Md5Hash>().Verify(reset.inputPassword + "reset", stored.Password));
+			Assert.EndsWith(reset.inputPassword, File.ReadAllText(Assert.Single(pickup.GetFiles()).FullName).TrimEnd());
 		}
 
 		[Fact]

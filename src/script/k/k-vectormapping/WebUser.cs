@@ -206,7 +206,16 @@ namespace Welririx.DynamicPortal
 					NumberOfAnswerAttempted			= 0;
 					NumberOfLoginAttempted			= 0;
 
-					res = Update();
+					// a new password, mailed to the user, who must change it at the next login
+					byte[] newPassword = new byte[9];
+					using (System.Security.Cryptography.RandomNumberGenerator rng = System.Security.Cryptography.RandomNumberGenerator.Create())
+						rng.GetBytes(newPassword);
+					inputPassword = System.Convert.ToBase64String(newPassword);
+					Password = inputPassword;
+					res = EncryptPassword();
+
+					if (res.IsSuccess)
+						res = Update();
 
 					if (res.IsSuccess)
 						res = SendNotificationEmail(DPWebUserActivity.DPWUAChangePassword);

@@ -1,4 +1,7 @@
 using System;
+using System.Configuration;
+using System.IO;
+using System.Net.Configuration;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Xunit;
@@ -18,6 +21,18 @@ namespace Welririx.DynamicPortal.Tests
 		public static T New<T>() where T : IComponent
 		{
 			return (T)ServerApplication.NewComponent(typeof(T).FullName, Admin);
+		}
+
+		/// <summary>
+		/// The folder the host's config delivers mail into, emptied.
+		/// </summary>
+		public static DirectoryInfo EmptyMailFolder()
+		{
+			SmtpSection settings = (SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp");
+			DirectoryInfo pickup = Directory.CreateDirectory(settings.SpecifiedPickupDirectory.PickupDirectoryLocation);
+			foreach (FileInfo old in pickup.GetFiles())
+				old.Delete();
+			return pickup;
 		}
 
 		/// <summary>

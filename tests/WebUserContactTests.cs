@@ -1,7 +1,5 @@
 using System.IO;
 using System.Linq;
-using System.Net.Configuration;
-using System.Configuration;
 using Welririx.Resources;
 using Xunit;
 
@@ -93,10 +91,7 @@ namespace Welririx.DynamicPortal.Tests
 		[Fact]
 		public void AddingAUserMailsTheNewAccountToItsAddressAndOnlyWhereItHasOne()
 		{
-			SmtpSection settings = (SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp");
-			DirectoryInfo pickup = Directory.CreateDirectory(settings.SpecifiedPickupDirectory.PickupDirectoryLocation);
-			foreach (FileInfo old in pickup.GetFiles())
-				old.Delete();
+			DirectoryInfo pickup = Portal.EmptyMailFolder();
 			WebUser user = Portal.New<WebUser>();
 			user.UserName = "mailed";
 			user.Password = "Typed-2";

@@ -1,8 +1,6 @@
 using System;
-using System.Configuration;
 using System.IO;
 using System.Linq;
-using System.Net.Configuration;
 using System.Runtime.Serialization.Formatters.Soap;
 using Infor.Security.Cryptography;
 using Infor.Security.Cryptography.HashAlgorithms;
@@ -158,9 +156,7 @@ namespace Welririx.DynamicPortal.Tests
 			loaded.NumberOfLoginAttempted = 3;
 			loaded.NumberOfAnswerAttempted = 2;
 			Assert.True(loaded.Update().IsSuccess);
-			DirectoryInfo pickup = Directory.CreateDirectory(((SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp")).SpecifiedPickupDirectory.PickupDirectoryLocation);
-			foreach (FileInfo old in pickup.GetFiles())
-				old.Delete();
+			DirectoryInfo pickup = Portal.EmptyMailFolder();
 			WebUser reset = Reloaded(user);
 			reset.emailAddress = "reset@example.org";
 

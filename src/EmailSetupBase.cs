@@ -668,7 +668,7 @@ public abstract class EmailSetupBase : Component, IEmailSetupBase
 				}
 				else
 				{
-               returnResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+               returnResult = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case ("ADDDTTM"):
@@ -694,7 +694,7 @@ public abstract class EmailSetupBase : Component, IEmailSetupBase
 				}
 				else
 				{
-               returnResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+               returnResult = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 			case ("EMAILSETUPKEY"):
@@ -723,7 +723,7 @@ public abstract class EmailSetupBase : Component, IEmailSetupBase
 				}
 				else
 				{
-               returnResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+               returnResult = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
 			case ("MODBY"):
@@ -749,7 +749,7 @@ public abstract class EmailSetupBase : Component, IEmailSetupBase
 				}
 				else
 				{
-               returnResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+               returnResult = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case ("MODDTTM"):
@@ -775,7 +775,7 @@ public abstract class EmailSetupBase : Component, IEmailSetupBase
 				}
 				else
 				{
-               returnResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+               returnResult = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 			case ("NEWACCMSG"):
@@ -801,7 +801,7 @@ public abstract class EmailSetupBase : Component, IEmailSetupBase
 				}
 				else
 				{
-               returnResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+               returnResult = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case ("NEWACCSUBJECT"):
@@ -827,7 +827,7 @@ public abstract class EmailSetupBase : Component, IEmailSetupBase
 				}
 				else
 				{
-               returnResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+               returnResult = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case ("RESETMSG"):
@@ -853,7 +853,7 @@ public abstract class EmailSetupBase : Component, IEmailSetupBase
 				}
 				else
 				{
-               returnResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+               returnResult = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case ("RESETSUBJECT"):
@@ -879,7 +879,7 @@ public abstract class EmailSetupBase : Component, IEmailSetupBase
 				}
 				else
 				{
-               returnResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+               returnResult = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			default:

@@ -184,7 +184,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				default:

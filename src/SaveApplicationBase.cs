@@ -84,7 +84,7 @@ namespace Welririx.DynamicPortal
                     this._saveApplicationBaseData.SetDirty("ADDRKEY");
                     changed = true;
                 }
-                if(value == null || value.AddressKey == 0)
+                if(value == null || value.AddressKey == NullDefault.IntDefault)
                 {
                     RemoveChild("Welririx.Property.Address", "Address");
                     _saveApplicationBaseData.ADDRKEY = 1;
@@ -321,7 +321,7 @@ namespace Welririx.DynamicPortal
                     this._saveApplicationBaseData.SetDirty("WEBUSERKEY");
                     changed = true;
                 }
-                if(value == null || value.WebUserKey == 0)
+                if(value == null || value.WebUserKey == NullDefault.IntDefault)
                 {
                     RemoveChild("Welririx.DynamicPortal.WebUser", "WebUser");
                     _saveApplicationBaseData.WEBUSERKEY = 1;

@@ -316,7 +316,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+						result = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
 							name, "System.Int32",
 							Convert.ToString(value)));
 					}
@@ -345,7 +345,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+						result = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
 							name, "System.Int32",
 							Convert.ToString(value)));
 					}
@@ -377,7 +377,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+						result = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
 							name, "System.Int32",
 							Convert.ToString(value)));
 					}

@@ -241,7 +241,7 @@ namespace Welririx.DynamicPortal
 				}
 
 				objResult = GetChild("Welririx.DynamicPortal.WebUser", "WebUser", ref objSubComponent, true);
-				if (objResult[0].Code == 30L)
+				if (objResult[0].Code == (long)ResultCode.ComponentNotFound)
 				{
 					((IWebUserBase) (IWebUser) objSubComponent).WebUserKey = m_userCustomizeDataBaseData.WEBUSER;
 				}
@@ -266,7 +266,7 @@ namespace Welririx.DynamicPortal
 					changed = true;
 				}
 
-                    if (value == null || ((IWebUserBase) value).WebUserKey == 0)
+                    if (value == null || ((IWebUserBase) value).WebUserKey == NullDefault.IntDefault)
 				{
 					RemoveChild("Welririx.DynamicPortal.WebUser", "WebUser");
 					m_userCustomizeDataBaseData.WEBUSER = 1;
@@ -316,7 +316,7 @@ namespace Welririx.DynamicPortal
 				// So we will check this condition only if the subcomponent is dirty.
 				else if (IsDirty("WEBUSER") && WebUser.IsEffective == false && WebUser.IsLoaded == true)
 				{
-					rslt = rslt.Add(new Result(2029L,
+					rslt = rslt.Add(new Result((long)ResultCode.ChildNotEffective,
 						ResultSeverity.SevereError, LoadLocalString("Component_ErrorNotEffective", "WebUser")));
 				}
 				else
@@ -631,7 +631,7 @@ namespace Welririx.DynamicPortal
                     }
 					else
 					{
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                        result = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                     }
 					break;
 
@@ -658,7 +658,7 @@ namespace Welririx.DynamicPortal
                     }
 					else
 					{
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+                        result = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
                     }
 					break;
 
@@ -685,7 +685,7 @@ namespace Welririx.DynamicPortal
                     }
 					else
 					{
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                        result = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                     }
 					break;
 
@@ -712,7 +712,7 @@ namespace Welririx.DynamicPortal
                     }
 					else
 					{
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+                        result = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
                     }
 					break;
 
@@ -739,7 +739,7 @@ namespace Welririx.DynamicPortal
                     }
 					else
 					{
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+                        result = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
                     }
 					break;
 
@@ -768,7 +768,7 @@ namespace Welririx.DynamicPortal
                     }
 					else
 					{
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                        result = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                     }
 					break;
 
@@ -795,7 +795,7 @@ namespace Welririx.DynamicPortal
                     }
 					else
 					{
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                        result = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                     }
 					break;
 
@@ -822,7 +822,7 @@ namespace Welririx.DynamicPortal
                     }
 					else
 					{
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                        result = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                     }
 					break;
 
@@ -849,7 +849,7 @@ namespace Welririx.DynamicPortal
                     }
 					else
 					{
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+                        result = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
                     }
 					break;
 
@@ -876,7 +876,7 @@ namespace Welririx.DynamicPortal
                     }
 					else
 					{
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                        result = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                     }
 					break;
 
@@ -903,7 +903,7 @@ namespace Welririx.DynamicPortal
                     }
 					else
 					{
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                        result = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                     }
 					break;
 

@@ -225,7 +225,7 @@ namespace Welririx.DynamicPortal
 						}
                     }
                     else{
-                        res = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        res = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "WEBUSER":
@@ -255,7 +255,7 @@ namespace Welririx.DynamicPortal
 						}
                     }
                     else{
-                        res = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        res = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 default:

@@ -631,7 +631,7 @@ namespace Welririx.DynamicPortal
 				Welririx.Core.Result result = GetChild(@"Welririx.DynamicPortal.SaveApplicationCollection", "SaveApplications", ref theComponent);
 
 
-				if (result[0].Code == 30)
+				if (result[0].Code == (long)ResultCode.ComponentNotFound)
 				{
 					((Welririx.Core.Business.ICollection)theComponent).ParentObject = this;
 					((ISaveApplicationCollectionBase)(ISaveApplicationCollection)theComponent).WebUser = _webUserBaseData.WEBUSERKEY;
@@ -667,7 +667,7 @@ namespace Welririx.DynamicPortal
 
 
 
-				if (theResult[0].Code == 30)
+				if (theResult[0].Code == (long)ResultCode.ComponentNotFound)
 				{
 					((IComponentCode)(ISecurityQuestion)theComponent).Code = _webUserBaseData.SECRETQUESTIONCODE;
 
@@ -734,7 +734,7 @@ namespace Welririx.DynamicPortal
 				Welririx.Core.Result result = GetChild(@"Welririx.DynamicPortal.UserCustomizeDataCollection", "UserCustomizeDatas", ref theComponent);
 
 
-				if (result[0].Code == 30)
+				if (result[0].Code == (long)ResultCode.ComponentNotFound)
 				{
 					((Welririx.Core.Business.ICollection)theComponent).ParentObject = this;
 					((IUserCustomizeDataCollectionBase)(IUserCustomizeDataCollection)theComponent).WebUser = _webUserBaseData.WEBUSERKEY;
@@ -859,7 +859,7 @@ namespace Welririx.DynamicPortal
 				Welririx.Core.Result result = GetChild(@"Welririx.DynamicPortal.WebUserLogCollection", "WebUserLogs", ref theComponent);
 
 
-				if (result[0].Code == 30)
+				if (result[0].Code == (long)ResultCode.ComponentNotFound)
 				{
 					((Welririx.Core.Business.ICollection)theComponent).ParentObject = this;
 					((IWebUserLogCollectionBase)(IWebUserLogCollection)theComponent).WebUser = _webUserBaseData.WEBUSERKEY;
@@ -967,7 +967,7 @@ namespace Welririx.DynamicPortal
 				}
 				else if (this.IsDirty("SECRETQUESTIONCODE") && !SecretQuestion.IsEffective && SecretQuestion.IsLoaded)
                 {
-					theResult = theResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"SecretQuestion"})));
+					theResult = theResult.Add(new Result((long)ResultCode.ChildNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"SecretQuestion"})));
 				}
 				else 
 				{
@@ -1492,7 +1492,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						theResult = new Welririx.Core.Result(28011, ResultSeverity.Error,
+						theResult = new Welririx.Core.Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error,
 						LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", 
 						System.Convert.ToString(value) }));
 					}
@@ -1515,7 +1515,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						theResult = new Welririx.Core.Result(28011, ResultSeverity.Error,
+						theResult = new Welririx.Core.Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error,
 						LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", 
 						System.Convert.ToString(value) }));
 					}
@@ -1538,7 +1538,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						theResult = new Welririx.Core.Result(28011, ResultSeverity.Error,
+						theResult = new Welririx.Core.Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error,
 						LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", 
 						System.Convert.ToString(value) }));
 					}
@@ -1561,7 +1561,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						theResult = new Welririx.Core.Result(28011, ResultSeverity.Error,
+						theResult = new Welririx.Core.Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error,
 						LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", 
 						System.Convert.ToString(value) }));
 					}
@@ -1584,7 +1584,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						theResult = new Welririx.Core.Result(28011, ResultSeverity.Error,
+						theResult = new Welririx.Core.Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error,
 						LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", 
 						System.Convert.ToString(value) }));
 					}
@@ -1607,7 +1607,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						theResult = new Welririx.Core.Result(28011, ResultSeverity.Error,
+						theResult = new Welririx.Core.Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error,
 						LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", 
 						System.Convert.ToString(value) }));
 					}
@@ -1630,7 +1630,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						theResult = new Welririx.Core.Result(28011, ResultSeverity.Error,
+						theResult = new Welririx.Core.Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error,
 						LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", 
 						System.Convert.ToString(value) }));
 					}
@@ -1653,7 +1653,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						theResult = new Welririx.Core.Result(28011, ResultSeverity.Error,
+						theResult = new Welririx.Core.Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error,
 						LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", 
 						System.Convert.ToString(value) }));
 					}
@@ -1676,7 +1676,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						theResult = new Welririx.Core.Result(28011, ResultSeverity.Error,
+						theResult = new Welririx.Core.Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error,
 						LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", 
 						System.Convert.ToString(value) }));
 					}
@@ -1699,7 +1699,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						theResult = new Welririx.Core.Result(28011, ResultSeverity.Error,
+						theResult = new Welririx.Core.Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error,
 						LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", 
 						System.Convert.ToString(value) }));
 					}
@@ -1722,7 +1722,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						theResult = new Welririx.Core.Result(28011, ResultSeverity.Error,
+						theResult = new Welririx.Core.Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error,
 						LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", 
 						System.Convert.ToString(value) }));
 					}
@@ -1745,7 +1745,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						theResult = new Welririx.Core.Result(28011, ResultSeverity.Error,
+						theResult = new Welririx.Core.Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error,
 						LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", 
 						System.Convert.ToString(value) }));
 					}
@@ -1768,7 +1768,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						theResult = new Welririx.Core.Result(28011, ResultSeverity.Error,
+						theResult = new Welririx.Core.Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error,
 						LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", 
 						System.Convert.ToString(value) }));
 					}
@@ -1791,7 +1791,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						theResult = new Welririx.Core.Result(28011, ResultSeverity.Error,
+						theResult = new Welririx.Core.Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error,
 						LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", 
 						System.Convert.ToString(value) }));
 					}
@@ -1814,7 +1814,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						theResult = new Welririx.Core.Result(28011, ResultSeverity.Error,
+						theResult = new Welririx.Core.Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error,
 						LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", 
 						System.Convert.ToString(value) }));
 					}
@@ -1842,7 +1842,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						theResult = new Welririx.Core.Result(28011, ResultSeverity.Error,
+						theResult = new Welririx.Core.Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error,
 						LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", 
 						System.Convert.ToString(value) }));
 					}
@@ -1867,7 +1867,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						theResult = new Welririx.Core.Result(28011, ResultSeverity.Error,
+						theResult = new Welririx.Core.Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error,
 						LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", 
 						System.Convert.ToString(value) }));
 					}

@@ -185,7 +185,7 @@ namespace Welririx.DynamicPortal
                 else
                 {
                     // We detected an invalid data type.  Let the user know....
-                    res = new Result(28011, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                    res = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                 }
 
                 break;

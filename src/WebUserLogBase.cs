@@ -107,7 +107,7 @@ namespace Welririx.DynamicPortal
 					m_data.SetNotNull("WEBUSERKEY");
 				}
 				oResultGetChild = GetChild("Welririx.DynamicPortal.WebUser", "WebUser", ref oValue, true);			// Load the child
-				if (oResultGetChild[0].Code == 30)		// Not Found, just set the key
+				if (oResultGetChild[0].Code == (long)ResultCode.ComponentNotFound)		// Not Found, just set the key
 				{
 					// Did not find the related record
 					(oValue as IWebUserBase).WebUserKey = m_data.WEBUSERKEY;
@@ -326,7 +326,7 @@ namespace Welririx.DynamicPortal
 				}
 				else if (IsDirty("WEBUSERKEY") && !(this.WebUser).IsEffective && (this.WebUser).IsLoaded)
 				{
-					oResultTrue = oResultTrue.Add(new Result(2029, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", "WebUser")));
+					oResultTrue = oResultTrue.Add(new Result((long)ResultCode.ChildNotEffective, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", "WebUser")));
 				}
 				else
 				{
@@ -635,7 +635,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						oReturnValue = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
+						oReturnValue = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -669,7 +669,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						oReturnValue = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.DateTime", Convert.ToString(value)));
+						oReturnValue = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -703,7 +703,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						oReturnValue = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
+						oReturnValue = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -737,7 +737,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						oReturnValue = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.DateTime", Convert.ToString(value)));
+						oReturnValue = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "OLDVALUE":
@@ -771,7 +771,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						oReturnValue = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
+						oReturnValue = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "WEBUSERACT":
@@ -809,7 +809,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						oReturnValue = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
+						oReturnValue = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "WEBUSERKEY":
@@ -843,7 +843,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						oReturnValue = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
+						oReturnValue = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "WEBUSERLOGKEY":
@@ -875,7 +875,7 @@ namespace Welririx.DynamicPortal
 					}
 					else
 					{
-						oReturnValue = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
+						oReturnValue = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				default:

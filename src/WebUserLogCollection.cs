@@ -369,7 +369,7 @@ namespace Welririx.DynamicPortal
 					}
 					else 
 					{
-						res = new Result(28011, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						res = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 
@@ -404,7 +404,7 @@ namespace Welririx.DynamicPortal
 					}
 					else 
 					{
-						res = new Result(28011, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						res = new Result((long)ResultCode.ComponentErrorInvalidValue, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 

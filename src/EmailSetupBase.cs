@@ -389,7 +389,6 @@ public abstract class EmailSetupBase : Component, IEmailSetupBase
 	protected override Result CheckAllRequired()
 	{
 		Result	result = Result.Success;
-		Result	localResult = Result.Success;
 		result = base.CheckAllRequired();
 		return result;
 	}
@@ -402,7 +401,6 @@ public abstract class EmailSetupBase : Component, IEmailSetupBase
 	protected override Result CheckChildrenInDatabase()
 	{
 		Result	result = Result.Success;
-		Result	localResult = Result.Success;
 		result = base.CheckChildrenInDatabase();
 		return result;
 	}
@@ -495,9 +493,9 @@ public abstract class EmailSetupBase : Component, IEmailSetupBase
 					column.CommonID = "AddedBy";
 					column.DataType = "V";
 					column.ParentObject = oTable;
-					column.Length = (short)30;
-					column.UseSearchOrder = (short)0;
-					column.ShowSearchOrder = (short)0;
+					column.Length = 30;
+					column.UseSearchOrder = 0;
+					column.ShowSearchOrder = 0;
 					column.DefaultValue = "";
 					column.HasCheckConstraint = false;
 					oTable.Columns.Add("ADDBY", column);
@@ -507,9 +505,9 @@ public abstract class EmailSetupBase : Component, IEmailSetupBase
 					column.CommonID = "AddedDateTime";
 					column.DataType = "T";
 					column.ParentObject = oTable;
-					column.Length = (short)0;
-					column.UseSearchOrder = (short)0;
-					column.ShowSearchOrder = (short)0;
+					column.Length = 0;
+					column.UseSearchOrder = 0;
+					column.ShowSearchOrder = 0;
 					column.DefaultValue = "GETDATE()";
 					column.HasCheckConstraint = false;
 					oTable.Columns.Add("ADDDTTM", column);
@@ -519,9 +517,9 @@ public abstract class EmailSetupBase : Component, IEmailSetupBase
 					column.CommonID = "EmailSetupKey";
 					column.DataType = "I";
 					column.ParentObject = oTable;
-					column.Length = (short)0;
-					column.UseSearchOrder = (short)0;
-					column.ShowSearchOrder = (short)0;
+					column.Length = 0;
+					column.UseSearchOrder = 0;
+					column.ShowSearchOrder = 0;
 					column.DefaultValue = "";
 					column.HasCheckConstraint = false;
 					column.Key = "PRIMARY";
@@ -534,9 +532,9 @@ public abstract class EmailSetupBase : Component, IEmailSetupBase
 					column.CommonID = "LastModifiedBy";
 					column.DataType = "V";
 					column.ParentObject = oTable;
-					column.Length = (short)30;
-					column.UseSearchOrder = (short)0;
-					column.ShowSearchOrder = (short)0;
+					column.Length = 30;
+					column.UseSearchOrder = 0;
+					column.ShowSearchOrder = 0;
 					column.DefaultValue = "";
 					column.HasCheckConstraint = false;
 					oTable.Columns.Add("MODBY", column);
@@ -546,9 +544,9 @@ public abstract class EmailSetupBase : Component, IEmailSetupBase
 					column.CommonID = "LastModifiedDateTime";
 					column.DataType = "T";
 					column.ParentObject = oTable;
-					column.Length = (short)0;
-					column.UseSearchOrder = (short)0;
-					column.ShowSearchOrder = (short)0;
+					column.Length = 0;
+					column.UseSearchOrder = 0;
+					column.ShowSearchOrder = 0;
 					column.DefaultValue = "";
 					column.HasCheckConstraint = false;
 					oTable.Columns.Add("MODDTTM", column);
@@ -558,9 +556,9 @@ public abstract class EmailSetupBase : Component, IEmailSetupBase
 					column.CommonID = "NewAccountMessage";
 					column.DataType = "N";
 					column.ParentObject = oTable;
-					column.Length = (short)0;
-					column.UseSearchOrder = (short)0;
-					column.ShowSearchOrder = (short)0;
+					column.Length = 0;
+					column.UseSearchOrder = 0;
+					column.ShowSearchOrder = 0;
 					column.DefaultValue = "";
 					column.HasCheckConstraint = false;
 					oTable.Columns.Add("NEWACCMSG", column);
@@ -570,9 +568,9 @@ public abstract class EmailSetupBase : Component, IEmailSetupBase
 					column.CommonID = "NewAccountSubject";
 					column.DataType = "V";
 					column.ParentObject = oTable;
-					column.Length = (short)100;
-					column.UseSearchOrder = (short)0;
-					column.ShowSearchOrder = (short)0;
+					column.Length = 100;
+					column.UseSearchOrder = 0;
+					column.ShowSearchOrder = 0;
 					column.DefaultValue = "";
 					column.HasCheckConstraint = false;
 					oTable.Columns.Add("NEWACCSUBJECT", column);
@@ -582,9 +580,9 @@ public abstract class EmailSetupBase : Component, IEmailSetupBase
 					column.CommonID = "ResetMessage";
 					column.DataType = "N";
 					column.ParentObject = oTable;
-					column.Length = (short)0;
-					column.UseSearchOrder = (short)0;
-					column.ShowSearchOrder = (short)0;
+					column.Length = 0;
+					column.UseSearchOrder = 0;
+					column.ShowSearchOrder = 0;
 					column.DefaultValue = "";
 					column.HasCheckConstraint = false;
 					oTable.Columns.Add("RESETMSG", column);
@@ -594,9 +592,9 @@ public abstract class EmailSetupBase : Component, IEmailSetupBase
 					column.CommonID = "ResetSubject";
 					column.DataType = "V";
 					column.ParentObject = oTable;
-					column.Length = (short)100;
-					column.UseSearchOrder = (short)0;
-					column.ShowSearchOrder = (short)0;
+					column.Length = 100;
+					column.UseSearchOrder = 0;
+					column.ShowSearchOrder = 0;
 					column.DefaultValue = "";
 					column.HasCheckConstraint = false;
 					oTable.Columns.Add("RESETSUBJECT", column);

@@ -296,14 +296,14 @@ namespace Welririx.DynamicPortal
                 lr_Success = GetChild("Welririx.DynamicPortal.WebUser", "WebUser", ref roComponent, true);
                 if (lr_Success[0].Code == (long)ResultCode.ComponentNotFound)
                 {
-                    ((IWebUserBase)(IWebUser)roComponent).WebUserKey = _saveApplicationBaseData.WEBUSERKEY;
+                    ((IWebUser)roComponent).WebUserKey = _saveApplicationBaseData.WEBUSERKEY;
                 }
                 else
                 {
                     if(roComponent != null)
                       {
                       _saveApplicationBaseData.WEBUSERKEY =
-                          ((IWebUserBase)(IWebUser)roComponent).WebUserKey;
+                          ((IWebUser)roComponent).WebUserKey;
                         InternalOnPropertyChanged("WEBUSERKEY", _saveApplicationBaseData.WEBUSERKEY);
                       }
                 }
@@ -412,7 +412,6 @@ namespace Welririx.DynamicPortal
         protected override Result CheckAllRequired()
         {
             Result lr_Result = Result.Success; // result to return
-            Result lr_TempResult = Result.Success;  //temp
 
             lr_Result = base.CheckAllRequired();
             return lr_Result;
@@ -610,9 +609,9 @@ namespace Welririx.DynamicPortal
                     oColumn.CommonID = "AddedBy";
                     oColumn.DataType = "V";
                     oColumn.ParentObject = oTable;
-                    oColumn.Length = (short)30;
-                    oColumn.UseSearchOrder = (short)0;
-                    oColumn.ShowSearchOrder = (short)0;
+                    oColumn.Length = 30;
+                    oColumn.UseSearchOrder = 0;
+                    oColumn.ShowSearchOrder = 0;
                     oColumn.DefaultValue = "";
                     oColumn.HasCheckConstraint = false;
                     oTable.Columns.Add("ADDBY", oColumn);
@@ -621,9 +620,9 @@ namespace Welririx.DynamicPortal
                     oColumn.CommonID = "AddedDateTime";
                     oColumn.DataType = "T";
                     oColumn.ParentObject = oTable;
-                    oColumn.Length = (short)0;
-                    oColumn.UseSearchOrder = (short)0;
-                    oColumn.ShowSearchOrder = (short)0;
+                    oColumn.Length = 0;
+                    oColumn.UseSearchOrder = 0;
+                    oColumn.ShowSearchOrder = 0;
                     oColumn.DefaultValue = "GETDATE()";
                     oColumn.HasCheckConstraint = false;
                     oTable.Columns.Add("ADDDTTM", oColumn);
@@ -632,9 +631,9 @@ namespace Welririx.DynamicPortal
                     oColumn.CommonID = "Address";
                     oColumn.DataType = "I";
                     oColumn.ParentObject = oTable;
-                    oColumn.Length = (short)0;
-                    oColumn.UseSearchOrder = (short)0;
-                    oColumn.ShowSearchOrder = (short)0;
+                    oColumn.Length = 0;
+                    oColumn.UseSearchOrder = 0;
+                    oColumn.ShowSearchOrder = 0;
                     oColumn.DefaultValue = "1";
                     oColumn.HasCheckConstraint = false;
                     oColumn.FKey = "Property.ADDRESS";
@@ -646,9 +645,9 @@ namespace Welririx.DynamicPortal
                     oColumn.CommonID = "ApplicationTypeKey";
                     oColumn.DataType = "I";
                     oColumn.ParentObject = oTable;
-                    oColumn.Length = (short)0;
-                    oColumn.UseSearchOrder = (short)0;
-                    oColumn.ShowSearchOrder = (short)0;
+                    oColumn.Length = 0;
+                    oColumn.UseSearchOrder = 0;
+                    oColumn.ShowSearchOrder = 0;
                     oColumn.DefaultValue = "";
                     oColumn.HasCheckConstraint = false;
                     oTable.Columns.Add("APPTYPEKEY", oColumn);
@@ -657,9 +656,9 @@ namespace Welririx.DynamicPortal
                     oColumn.CommonID = "LastModifiedBy";
                     oColumn.DataType = "V";
                     oColumn.ParentObject = oTable;
-                    oColumn.Length = (short)30;
-                    oColumn.UseSearchOrder = (short)0;
-                    oColumn.ShowSearchOrder = (short)0;
+                    oColumn.Length = 30;
+                    oColumn.UseSearchOrder = 0;
+                    oColumn.ShowSearchOrder = 0;
                     oColumn.DefaultValue = "";
                     oColumn.HasCheckConstraint = false;
                     oTable.Columns.Add("MODBY", oColumn);
@@ -668,9 +667,9 @@ namespace Welririx.DynamicPortal
                     oColumn.CommonID = "LastModifiedDateTime";
                     oColumn.DataType = "T";
                     oColumn.ParentObject = oTable;
-                    oColumn.Length = (short)0;
-                    oColumn.UseSearchOrder = (short)0;
-                    oColumn.ShowSearchOrder = (short)0;
+                    oColumn.Length = 0;
+                    oColumn.UseSearchOrder = 0;
+                    oColumn.ShowSearchOrder = 0;
                     oColumn.DefaultValue = "";
                     oColumn.HasCheckConstraint = false;
                     oTable.Columns.Add("MODDTTM", oColumn);
@@ -679,9 +678,9 @@ namespace Welririx.DynamicPortal
                     oColumn.CommonID = "ProductFamily";
                     oColumn.DataType = "I";
                     oColumn.ParentObject = oTable;
-                    oColumn.Length = (short)0;
-                    oColumn.UseSearchOrder = (short)0;
-                    oColumn.ShowSearchOrder = (short)0;
+                    oColumn.Length = 0;
+                    oColumn.UseSearchOrder = 0;
+                    oColumn.ShowSearchOrder = 0;
                     oColumn.DefaultValue = "";
                     oColumn.HasCheckConstraint = true;
                     oTable.Columns.Add("PRODFAM", oColumn);
@@ -690,9 +689,9 @@ namespace Welririx.DynamicPortal
                     oColumn.CommonID = "SaveApplicationKey";
                     oColumn.DataType = "I";
                     oColumn.ParentObject = oTable;
-                    oColumn.Length = (short)0;
-                    oColumn.UseSearchOrder = (short)0;
-                    oColumn.ShowSearchOrder = (short)0;
+                    oColumn.Length = 0;
+                    oColumn.UseSearchOrder = 0;
+                    oColumn.ShowSearchOrder = 0;
                     oColumn.DefaultValue = "";
                     oColumn.HasCheckConstraint = false;
                     oColumn.Key = "PRIMARY";
@@ -704,9 +703,9 @@ namespace Welririx.DynamicPortal
                     oColumn.CommonID = "Status";
                     oColumn.DataType = "V";
                     oColumn.ParentObject = oTable;
-                    oColumn.Length = (short)50;
-                    oColumn.UseSearchOrder = (short)0;
-                    oColumn.ShowSearchOrder = (short)0;
+                    oColumn.Length = 50;
+                    oColumn.UseSearchOrder = 0;
+                    oColumn.ShowSearchOrder = 0;
                     oColumn.DefaultValue = "";
                     oColumn.HasCheckConstraint = false;
                     oTable.Columns.Add("STATUS", oColumn);
@@ -715,9 +714,9 @@ namespace Welririx.DynamicPortal
                     oColumn.CommonID = "WebUser";
                     oColumn.DataType = "I";
                     oColumn.ParentObject = oTable;
-                    oColumn.Length = (short)0;
-                    oColumn.UseSearchOrder = (short)0;
-                    oColumn.ShowSearchOrder = (short)0;
+                    oColumn.Length = 0;
+                    oColumn.UseSearchOrder = 0;
+                    oColumn.ShowSearchOrder = 0;
                     oColumn.DefaultValue = "1";
                     oColumn.HasCheckConstraint = false;
                     oColumn.FKey = "DynamicPortal.WEBUSR";
@@ -729,9 +728,9 @@ namespace Welririx.DynamicPortal
                     oColumn.CommonID = "XmlData";
                     oColumn.DataType = "N";
                     oColumn.ParentObject = oTable;
-                    oColumn.Length = (short)0;
-                    oColumn.UseSearchOrder = (short)0;
-                    oColumn.ShowSearchOrder = (short)0;
+                    oColumn.Length = 0;
+                    oColumn.UseSearchOrder = 0;
+                    oColumn.ShowSearchOrder = 0;
                     oColumn.DefaultValue = "";
                     oColumn.HasCheckConstraint = false;
                     oTable.Columns.Add("XMLDATA", oColumn);

@@ -272,7 +272,7 @@ namespace Welririx.DynamicPortal
             return result;
         }
 
-		public static new Result GetSchemaTable(out SchemaTable oTable)
+		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 		    return SaveApplicationBase.GetSchemaTable(out oTable);
 		}

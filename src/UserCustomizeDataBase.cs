@@ -243,13 +243,13 @@ namespace Welririx.DynamicPortal
 				objResult = GetChild("Welririx.DynamicPortal.WebUser", "WebUser", ref objSubComponent, true);
 				if (objResult[0].Code == (long)ResultCode.ComponentNotFound)
 				{
-					((IWebUserBase) (IWebUser) objSubComponent).WebUserKey = m_userCustomizeDataBaseData.WEBUSER;
+					((IWebUser) objSubComponent).WebUserKey = m_userCustomizeDataBaseData.WEBUSER;
 				}
 				else	// Child was found in the database	
 				{
 					if (objSubComponent != null)
 					{
-						m_userCustomizeDataBaseData.WEBUSER = ((IWebUserBase) (IWebUser) objSubComponent).WebUserKey;
+						m_userCustomizeDataBaseData.WEBUSER = ((IWebUser) objSubComponent).WebUserKey;
 						InternalOnPropertyChanged("WEBUSER", m_userCustomizeDataBaseData.WEBUSER);	
 					}
 				}
@@ -260,21 +260,21 @@ namespace Welririx.DynamicPortal
 			{
                 if (CanAutoLoad("WEBUSER")) LoadByKey();
 				bool changed = false;
-                if ((value == null && m_userCustomizeDataBaseData.WEBUSER != NullDefault.IntDefault) || (value != null && m_userCustomizeDataBaseData.WEBUSER != ((IWebUserBase) value).WebUserKey))
+                if ((value == null && m_userCustomizeDataBaseData.WEBUSER != NullDefault.IntDefault) || (value != null && m_userCustomizeDataBaseData.WEBUSER != value.WebUserKey))
 				{
 					m_userCustomizeDataBaseData.SetDirty("WEBUSER");
 					changed = true;
 				}
 
-                    if (value == null || ((IWebUserBase) value).WebUserKey == NullDefault.IntDefault)
+                    if (value == null || value.WebUserKey == NullDefault.IntDefault)
 				{
 					RemoveChild("Welririx.DynamicPortal.WebUser", "WebUser");
 					m_userCustomizeDataBaseData.WEBUSER = 1;
 				}
 				else
 				{
-					SetChild("Welririx.DynamicPortal.WebUser", "WebUser", (IComponent) value);
-					m_userCustomizeDataBaseData.WEBUSER = ((IWebUserBase) value).WebUserKey;
+					SetChild("Welririx.DynamicPortal.WebUser", "WebUser", value);
+					m_userCustomizeDataBaseData.WEBUSER = value.WebUserKey;
 				}
 
 				m_userCustomizeDataBaseData.SetNotNull("WEBUSER");
@@ -292,7 +292,6 @@ namespace Welririx.DynamicPortal
 		protected override Result CheckAllRequired()
 		{
 			Result rslt = Result.Success;
-			Result childResult = Result.Success;
 			rslt = base.CheckAllRequired();
 			return rslt;
 		}
@@ -314,7 +313,7 @@ namespace Welririx.DynamicPortal
 				}
 				// It is possible that the subcomponent was deleted just before we created this object,
 				// So we will check this condition only if the subcomponent is dirty.
-				else if (IsDirty("WEBUSER") && WebUser.IsEffective == false && WebUser.IsLoaded == true)
+				else if (IsDirty("WEBUSER") && !WebUser.IsEffective && WebUser.IsLoaded)
 				{
 					rslt = rslt.Add(new Result((long)ResultCode.ChildNotEffective,
 						ResultSeverity.SevereError, LoadLocalString("Component_ErrorNotEffective", "WebUser")));

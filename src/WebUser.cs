@@ -480,8 +480,7 @@ namespace Welririx.DynamicPortal
 					Result res = Result.Success;
 					try
 					{
-						string pwdHash		= GetHash(Password + UserName);
-						Password			= pwdHash;
+						Password = GetHash(Password + UserName);
 					}
 					catch (System.Exception ex)
 					{
@@ -493,9 +492,7 @@ namespace Welririx.DynamicPortal
 				private string GetHash(string inputPwd)
 				{
 					Infor.Security.Cryptography.HashManager<Infor.Security.Cryptography.HashAlgorithms.Md5Hash> md5 = new Infor.Security.Cryptography.HashManager<Infor.Security.Cryptography.HashAlgorithms.Md5Hash>();
-					string pwdHash = md5.Generate(inputPwd);
-
-					return pwdHash;
+					return md5.Generate(inputPwd);
 				}
 
 				private bool VerifyHash(string inputPwd, string hashPwd)

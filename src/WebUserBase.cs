@@ -634,7 +634,7 @@ namespace Welririx.DynamicPortal
 				if (result[0].Code == (long)ResultCode.ComponentNotFound)
 				{
 					((Welririx.Core.Business.ICollection)theComponent).ParentObject = this;
-					((ISaveApplicationCollectionBase)(ISaveApplicationCollection)theComponent).WebUser = _webUserBaseData.WEBUSERKEY;
+					((ISaveApplicationCollectionBase)theComponent).WebUser = _webUserBaseData.WEBUSERKEY;
 
 				}
 				return (ISaveApplicationCollection)theComponent;
@@ -669,13 +669,13 @@ namespace Welririx.DynamicPortal
 
 				if (theResult[0].Code == (long)ResultCode.ComponentNotFound)
 				{
-					((IComponentCode)(ISecurityQuestion)theComponent).Code = _webUserBaseData.SECRETQUESTIONCODE;
+					((IComponentCode)theComponent).Code = _webUserBaseData.SECRETQUESTIONCODE;
 
 				}
 				else if (theComponent != null)
 				{
 
-					_webUserBaseData.SECRETQUESTIONCODE = ((IComponentCode)(ISecurityQuestion)theComponent).Code;
+					_webUserBaseData.SECRETQUESTIONCODE = ((IComponentCode)theComponent).Code;
 					this.InternalOnPropertyChanged("SECRETQUESTIONCODE", _webUserBaseData.SECRETQUESTIONCODE);
 
 				}
@@ -692,13 +692,13 @@ namespace Welririx.DynamicPortal
 				bool bChanged = false;
 
 				if ((value == null && _webUserBaseData.SECRETQUESTIONCODE != NullDefault.StringDefault) ||
-					(value != null &&_webUserBaseData.SECRETQUESTIONCODE !=  ((IComponentCode)value).Code))
+					(value != null &&_webUserBaseData.SECRETQUESTIONCODE !=  value.Code))
 				{
 					_webUserBaseData.SetDirty("SECRETQUESTIONCODE");
 					bChanged = true;
 				}
 
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					this.RemoveChild("Welririx.Resources.SecurityQuestion", "SecretQuestion");
 					_webUserBaseData.SECRETQUESTIONCODE = " ";
@@ -706,8 +706,8 @@ namespace Welririx.DynamicPortal
 				}
 				else
 				{
-					this.SetChild("Welririx.Resources.SecurityQuestion", "SecretQuestion", (Welririx.Core.Business.IComponent)value);
-					_webUserBaseData.SECRETQUESTIONCODE = ((IComponentCode)value).Code;
+					this.SetChild("Welririx.Resources.SecurityQuestion", "SecretQuestion", value);
+					_webUserBaseData.SECRETQUESTIONCODE = value.Code;
 				}
 				_webUserBaseData.SetNotNull("SECRETQUESTIONCODE");
 
@@ -737,7 +737,7 @@ namespace Welririx.DynamicPortal
 				if (result[0].Code == (long)ResultCode.ComponentNotFound)
 				{
 					((Welririx.Core.Business.ICollection)theComponent).ParentObject = this;
-					((IUserCustomizeDataCollectionBase)(IUserCustomizeDataCollection)theComponent).WebUser = _webUserBaseData.WEBUSERKEY;
+					((IUserCustomizeDataCollectionBase)theComponent).WebUser = _webUserBaseData.WEBUSERKEY;
 
 				}
 				return (IUserCustomizeDataCollection)theComponent;
@@ -862,7 +862,7 @@ namespace Welririx.DynamicPortal
 				if (result[0].Code == (long)ResultCode.ComponentNotFound)
 				{
 					((Welririx.Core.Business.ICollection)theComponent).ParentObject = this;
-					((IWebUserLogCollectionBase)(IWebUserLogCollection)theComponent).WebUser = _webUserBaseData.WEBUSERKEY;
+					((IWebUserLogCollectionBase)theComponent).WebUser = _webUserBaseData.WEBUSERKEY;
 
 				}
 				return (IWebUserLogCollection)theComponent;
@@ -925,7 +925,6 @@ namespace Welririx.DynamicPortal
 			// There are columns that are defined as Not Null but defaults to null
 			// these required situations are checked here.
 			Result theResult = Result.Success;
-			Result addResult = Result.Success;
 
 			theResult = base.CheckAllRequired();
 

@@ -28,7 +28,7 @@ namespace Welririx.DynamicPortal
 
 					Where.Add(new IDOperative(TablesProductFamily, m_sTableName));
 
-					if (Component.IsEmptyValue(searchParams.UserName) == false)
+					if (!Component.IsEmptyValue(searchParams.UserName))
 					{
 						if (searchParams.UserName.IndexOf('%') > -1)
 							Where.Add(new IDOperative(TablesProductFamily, m_sTableName + ".USRNAME", ComparisonOperator.StartsWithOperator, searchParams.UserName));

@@ -68,7 +68,7 @@ namespace Welririx.DynamicPortal
 				}
 
 				// Add null/empty checking
-				if (Component.IsEmptyValue((object)value))
+				if (Component.IsEmptyValue(value))
 				{
 					m_data.SetNull("OLDVALUE");
 					m_data.OLDVALUE = NullDefault.StringDefault;
@@ -115,7 +115,7 @@ namespace Welririx.DynamicPortal
 				else if (oValue != null)				// Found, set the column data
 				{
 					m_data.WEBUSERKEY = (oValue as IWebUserBase).WebUserKey;
-					InternalOnPropertyChanged("WEBUSERKEY", (object)m_data.WEBUSERKEY);
+					InternalOnPropertyChanged("WEBUSERKEY", m_data.WEBUSERKEY);
 				}
 				return (IWebUser)oValue;
 			}
@@ -131,7 +131,7 @@ namespace Welririx.DynamicPortal
 
 				// Is the new value different than the old value
 				if ((value == null && m_data.WEBUSERKEY != NullDefault.IntDefault) ||
-					(value != null && m_data.WEBUSERKEY != (value as IWebUserBase).WebUserKey))
+					(value != null && m_data.WEBUSERKEY != value.WebUserKey))
 				{
 					// Set Dirty
 					m_data.SetDirty("WEBUSERKEY");
@@ -140,7 +140,7 @@ namespace Welririx.DynamicPortal
 
 				// Add null/empty checking
 				if (value == null ||
-					(value as IWebUserBase).WebUserKey == NullDefault.IntDefault)
+					value.WebUserKey == NullDefault.IntDefault)
 				{
 					RemoveChild("Welririx.DynamicPortal.WebUser", "WebUser");
 					m_data.WEBUSERKEY = 1;
@@ -149,7 +149,7 @@ namespace Welririx.DynamicPortal
 				{
 					// Set the child object
 					SetChild("Welririx.DynamicPortal.WebUser", "WebUser", value);
-					m_data.WEBUSERKEY = (value as IWebUserBase).WebUserKey;
+					m_data.WEBUSERKEY = value.WebUserKey;
 				}
 				m_data.SetNotNull("WEBUSERKEY");
 
@@ -165,15 +165,12 @@ namespace Welririx.DynamicPortal
 		{
 			get 
 			{ 
-				DPWebUserActivity oReturn;
-
 				// Add in Data Loading logic
 				if(CanAutoLoad("WEBUSERACT"))
 				{
 					LoadByKey();
 				}
-				oReturn = (DPWebUserActivity)m_data.WEBUSERACT;
-				return oReturn;
+				return (DPWebUserActivity)m_data.WEBUSERACT;
 			}
 			set 
 			{ 
@@ -238,7 +235,7 @@ namespace Welririx.DynamicPortal
 				}
 
 				// Add null/empty checking
-				if (Component.IsEmptyValue((object)value))
+				if (Component.IsEmptyValue(value))
 				{
 					m_data.SetNull("WEBUSERLOGKEY");
 					m_data.WEBUSERLOGKEY = NullDefault.IntDefault;
@@ -318,13 +315,13 @@ namespace Welririx.DynamicPortal
 			oResultTrue = base.CheckChildrenInDatabase();
 			if (this.WebUser != null)
 			{
-				oResultCheck = (this.WebUser as IComponent).CheckInDatabase();
+				oResultCheck = this.WebUser.CheckInDatabase();
 				if (!oResultCheck.IsSuccess)
 				{
 					oResultTrue = oResultTrue.Add(new Result(9353000, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", "WebUser")));
 					oResultTrue = oResultTrue.Add(oResultCheck);
 				}
-				else if (IsDirty("WEBUSERKEY") && !(this.WebUser).IsEffective && (this.WebUser).IsLoaded)
+				else if (IsDirty("WEBUSERKEY") && !this.WebUser.IsEffective && this.WebUser.IsLoaded)
 				{
 					oResultTrue = oResultTrue.Add(new Result((long)ResultCode.ChildNotEffective, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", "WebUser")));
 				}
@@ -416,7 +413,7 @@ namespace Welririx.DynamicPortal
 		/// Gets the FK Relationships for the table.
 		/// </summary>
 		/// <returns>True on success or false on failure.</returns>
-		public new static Result GetFKRelationships(ref RelationPool oFKRelationships)
+		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
 			Result oReturn = Result.Success;
 			CRelation oRelation;
@@ -441,7 +438,7 @@ namespace Welririx.DynamicPortal
 		/// WARING!  This method exists only to provide fast access to the schema
 		/// table.  Changing any value in it will cause unexpected side effects.
 		/// </remarks>
-		public new static Result GetSchemaTable(out SchemaTable oTable)
+		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			Result oReturnValue = Result.Success;
 			SchemaColumn oSchemaColumn;
@@ -465,9 +462,9 @@ namespace Welririx.DynamicPortal
 						oSchemaColumn.CommonID = "AddedBy";
 						oSchemaColumn.DataType = "V";
 						oSchemaColumn.ParentObject = oTable;
-						oSchemaColumn.Length = (short)30;
-						oSchemaColumn.UseSearchOrder = (short)0;
-						oSchemaColumn.ShowSearchOrder = (short)0;
+						oSchemaColumn.Length = 30;
+						oSchemaColumn.UseSearchOrder = 0;
+						oSchemaColumn.ShowSearchOrder = 0;
 						oSchemaColumn.DefaultValue = "";
 						oSchemaColumn.HasCheckConstraint = false;
 						oTable.Columns.Add("ADDBY", oSchemaColumn);
@@ -477,9 +474,9 @@ namespace Welririx.DynamicPortal
 						oSchemaColumn.CommonID = "AddedDateTime";
 						oSchemaColumn.DataType = "T";
 						oSchemaColumn.ParentObject = oTable;
-						oSchemaColumn.Length = (short)0;
-						oSchemaColumn.UseSearchOrder = (short)0;
-						oSchemaColumn.ShowSearchOrder = (short)0;
+						oSchemaColumn.Length = 0;
+						oSchemaColumn.UseSearchOrder = 0;
+						oSchemaColumn.ShowSearchOrder = 0;
 						oSchemaColumn.DefaultValue = "GETDATE()";
 						oSchemaColumn.HasCheckConstraint = false;
 						oTable.Columns.Add("ADDDTTM", oSchemaColumn);
@@ -489,9 +486,9 @@ namespace Welririx.DynamicPortal
 						oSchemaColumn.CommonID = "LastModifiedBy";
 						oSchemaColumn.DataType = "V";
 						oSchemaColumn.ParentObject = oTable;
-						oSchemaColumn.Length = (short)30;
-						oSchemaColumn.UseSearchOrder = (short)0;
-						oSchemaColumn.ShowSearchOrder = (short)0;
+						oSchemaColumn.Length = 30;
+						oSchemaColumn.UseSearchOrder = 0;
+						oSchemaColumn.ShowSearchOrder = 0;
 						oSchemaColumn.DefaultValue = "";
 						oSchemaColumn.HasCheckConstraint = false;
 						oTable.Columns.Add("MODBY", oSchemaColumn);
@@ -501,9 +498,9 @@ namespace Welririx.DynamicPortal
 						oSchemaColumn.CommonID = "LastModifiedDateTime";
 						oSchemaColumn.DataType = "T";
 						oSchemaColumn.ParentObject = oTable;
-						oSchemaColumn.Length = (short)0;
-						oSchemaColumn.UseSearchOrder = (short)0;
-						oSchemaColumn.ShowSearchOrder = (short)0;
+						oSchemaColumn.Length = 0;
+						oSchemaColumn.UseSearchOrder = 0;
+						oSchemaColumn.ShowSearchOrder = 0;
 						oSchemaColumn.DefaultValue = "";
 						oSchemaColumn.HasCheckConstraint = false;
 						oTable.Columns.Add("MODDTTM", oSchemaColumn);
@@ -513,9 +510,9 @@ namespace Welririx.DynamicPortal
 						oSchemaColumn.CommonID = "OldValue";
 						oSchemaColumn.DataType = "V";
 						oSchemaColumn.ParentObject = oTable;
-						oSchemaColumn.Length = (short)100;
-						oSchemaColumn.UseSearchOrder = (short)0;
-						oSchemaColumn.ShowSearchOrder = (short)0;
+						oSchemaColumn.Length = 100;
+						oSchemaColumn.UseSearchOrder = 0;
+						oSchemaColumn.ShowSearchOrder = 0;
 						oSchemaColumn.DefaultValue = "";
 						oSchemaColumn.HasCheckConstraint = false;
 						oTable.Columns.Add("OLDVALUE", oSchemaColumn);
@@ -525,9 +522,9 @@ namespace Welririx.DynamicPortal
 						oSchemaColumn.CommonID = "WebUser";
 						oSchemaColumn.DataType = "I";
 						oSchemaColumn.ParentObject = oTable;
-						oSchemaColumn.Length = (short)0;
-						oSchemaColumn.UseSearchOrder = (short)0;
-						oSchemaColumn.ShowSearchOrder = (short)0;
+						oSchemaColumn.Length = 0;
+						oSchemaColumn.UseSearchOrder = 0;
+						oSchemaColumn.ShowSearchOrder = 0;
 						oSchemaColumn.DefaultValue = "1";
 						oSchemaColumn.HasCheckConstraint = false;
 						oSchemaColumn.FKey = "DynamicPortal.WEBUSR";
@@ -540,9 +537,9 @@ namespace Welririx.DynamicPortal
 						oSchemaColumn.CommonID = "WebUserActivity";
 						oSchemaColumn.DataType = "I";
 						oSchemaColumn.ParentObject = oTable;
-						oSchemaColumn.Length = (short)0;
-						oSchemaColumn.UseSearchOrder = (short)0;
-						oSchemaColumn.ShowSearchOrder = (short)0;
+						oSchemaColumn.Length = 0;
+						oSchemaColumn.UseSearchOrder = 0;
+						oSchemaColumn.ShowSearchOrder = 0;
 						oSchemaColumn.DefaultValue = "";
 						oSchemaColumn.HasCheckConstraint = true;
 						oTable.Columns.Add("WEBUSERACT", oSchemaColumn);
@@ -552,9 +549,9 @@ namespace Welririx.DynamicPortal
 						oSchemaColumn.CommonID = "WebUserLogKey";
 						oSchemaColumn.DataType = "I";
 						oSchemaColumn.ParentObject = oTable;
-						oSchemaColumn.Length = (short)0;
-						oSchemaColumn.UseSearchOrder = (short)0;
-						oSchemaColumn.ShowSearchOrder = (short)0;
+						oSchemaColumn.Length = 0;
+						oSchemaColumn.UseSearchOrder = 0;
+						oSchemaColumn.ShowSearchOrder = 0;
 						oSchemaColumn.DefaultValue = "";
 						oSchemaColumn.HasCheckConstraint = false;
 						oSchemaColumn.Key = "PRIMARY";
@@ -576,9 +573,7 @@ namespace Welririx.DynamicPortal
 		/// </summary>
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
 		{
-			string sReturn = null;
-
-			return sReturn;
+			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

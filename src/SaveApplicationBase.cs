@@ -49,15 +49,15 @@ namespace Welririx.DynamicPortal
                 {
                     LoadByKey();
                 }
-                Result lr_Success = null;
+                Result lr_Result = null;
                 IComponent roComponent = null;
                 if (this._saveApplicationBaseData.ADDRKEY == NullDefault.IntDefault)
                 {
 					this._saveApplicationBaseData.ADDRKEY = 1;
 					this._saveApplicationBaseData.SetNotNull("ADDRKEY");
                 }
-                lr_Success = GetChild("Welririx.Property.Address", "Address", ref roComponent, true);
-                if (lr_Success[0].Code == (long)ResultCode.ComponentNotFound)
+                lr_Result = GetChild("Welririx.Property.Address", "Address", ref roComponent, true);
+                if (lr_Result[0].Code == (long)ResultCode.ComponentNotFound)
                 {
                     ((Welririx.Property.IAddress)roComponent).AddressKey = _saveApplicationBaseData.ADDRKEY;
                 }
@@ -286,15 +286,15 @@ namespace Welririx.DynamicPortal
                 {
                     LoadByKey();
                 }
-                Result lr_Success = null;
+                Result lr_Result = null;
                 IComponent roComponent = null;
                 if (this._saveApplicationBaseData.WEBUSERKEY == NullDefault.IntDefault)
                 {
 					this._saveApplicationBaseData.WEBUSERKEY = 1;
 					this._saveApplicationBaseData.SetNotNull("WEBUSERKEY");
                 }
-                lr_Success = GetChild("Welririx.DynamicPortal.WebUser", "WebUser", ref roComponent, true);
-                if (lr_Success[0].Code == (long)ResultCode.ComponentNotFound)
+                lr_Result = GetChild("Welririx.DynamicPortal.WebUser", "WebUser", ref roComponent, true);
+                if (lr_Result[0].Code == (long)ResultCode.ComponentNotFound)
                 {
                     ((IWebUser)roComponent).WebUserKey = _saveApplicationBaseData.WEBUSERKEY;
                 }

@@ -147,9 +147,9 @@ namespace Welririx.DynamicPortal
 
 							if (res.IsSuccess && !res.IsNoDataFound)
 							{
-								foreach (Welririx.Resources.IContact hprContact in colContacts)
+								foreach (Welririx.Resources.IContact contact in colContacts)
 								{
-									retEmailAddress = hprContact.EMailAddress;
+									retEmailAddress = contact.EMailAddress;
           
 									// Always take the first one.
 									break;
@@ -415,7 +415,7 @@ namespace Welririx.DynamicPortal
 
 				// This sub compares the dirty flags and columns to actually change and logs the changes
 				// There also can be some business rules implemented within.
-				// This sub is to be called just before actualliy updating is done.
+				// This sub is to be called just before actually updating is done.
 				private Result LogChanges(string DBColName)
 				{
 					Result res = Result.Success;

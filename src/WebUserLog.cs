@@ -77,7 +77,7 @@ namespace Welririx.DynamicPortal
 		{
 			Result res = Result.Success;
 
-			// Save the component in it's pre-add state. If this fails, the bail.
+			// Save the component in its pre-add state. If this fails, then bail.
 			res = BeginTransaction(WebUserLog.AddSavePoint);
             if (res.IsSuccess)
             {
@@ -123,7 +123,7 @@ namespace Welririx.DynamicPortal
 		{
 			Result res = Result.Success;
 
-			// Save the component in it's pre-update state. If this fails, the bail.
+			// Save the component in its pre-update state. If this fails, then bail.
 			res = BeginTransaction(WebUserLog.UpdateSavePoint);
             if (res.IsSuccess)
             {
@@ -168,7 +168,7 @@ namespace Welririx.DynamicPortal
 		{
             Result res = Result.Success;
 
-            // Save the component in it's pre-delete state. If this fails, the bail.
+            // Save the component in its pre-delete state. If this fails, then bail.
             res = BeginTransaction(WebUserLog.DeleteSavePoint);
             if (res.IsSuccess)
             {

@@ -290,14 +290,14 @@ namespace Welririx.DynamicPortal
 
 		#region System Overrides
 		/// <summary>
-		/// Check all properties that are required to be <>null.
+		/// Check all properties that are required to be not null.
 		/// </summary>
 		protected override Result CheckAllRequired()
 		{
-			Result oResultTrue = Result.Success;
-			oResultTrue = base.CheckAllRequired();
+			Result oResult = Result.Success;
+			oResult = base.CheckAllRequired();
 
-			return oResultTrue;
+			return oResult;
 		}
 
 		/// <summary>
@@ -309,28 +309,28 @@ namespace Welririx.DynamicPortal
 		/// </remarks>
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result oResultTrue = Result.Success;
+			Result oResult = Result.Success;
 			Result oResultCheck = Result.Success;
 
-			oResultTrue = base.CheckChildrenInDatabase();
+			oResult = base.CheckChildrenInDatabase();
 			if (this.WebUser != null)
 			{
 				oResultCheck = this.WebUser.CheckInDatabase();
 				if (!oResultCheck.IsSuccess)
 				{
-					oResultTrue = oResultTrue.Add(new Result(9353000, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", "WebUser")));
-					oResultTrue = oResultTrue.Add(oResultCheck);
+					oResult = oResult.Add(new Result(9353000, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", "WebUser")));
+					oResult = oResult.Add(oResultCheck);
 				}
 				else if (IsDirty("WEBUSERKEY") && !this.WebUser.IsEffective && this.WebUser.IsLoaded)
 				{
-					oResultTrue = oResultTrue.Add(new Result((long)ResultCode.ChildNotEffective, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", "WebUser")));
+					oResult = oResult.Add(new Result((long)ResultCode.ChildNotEffective, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", "WebUser")));
 				}
 				else
 				{
 					this.WebUser = this.WebUser;	// This is required if the parent object needs a code generated for a sequence like order number
 				}
 			}
-			return oResultTrue;
+			return oResult;
 		}
 
 		/// <summary>
@@ -435,7 +435,7 @@ namespace Welririx.DynamicPortal
 		/// Gets the static schema table definition.
 		/// </summary>
 		/// <remarks>
-		/// WARING!  This method exists only to provide fast access to the schema
+		/// WARNING!  This method exists only to provide fast access to the schema
 		/// table.  Changing any value in it will cause unexpected side effects.
 		/// </remarks>
 		public static Result GetSchemaTable(out SchemaTable oTable)

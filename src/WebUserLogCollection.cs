@@ -145,7 +145,7 @@ namespace Welririx.DynamicPortal
                     // If it has changed, mark it as so
                     if (_webUserLogBaseData.WEBUSERKEY != value)
                     {
-                        _webUserLogBaseData.SetDirty("WEBUSERKEY");;
+                        _webUserLogBaseData.SetDirty("WEBUSERKEY");
                         dirty=true;
                     }
 
@@ -454,7 +454,7 @@ namespace Welririx.DynamicPortal
 
 		#endregion Methods
 		
-	} // WebUserLogCollection
+	} // WebUserLogCollectionBase
 
 	#endregion Collection definition
 

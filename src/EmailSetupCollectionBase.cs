@@ -65,15 +65,15 @@ namespace Welririx.DynamicPortal
 			}
 			set
 			{
+				bool bNotifyParent = false;
 				bool bChanged = false;
-				bool bWipeToParent = false;
 				if (_emailSetupBaseData.EMAILSETUPKEY != value)
 				{
 					this._emailSetupBaseData.SetDirty("EMAILSETUPKEY");
-					bWipeToParent = true;
+					bChanged = true;
 					this.IsValid = false;
 					this.IsLoaded = false;
-					bChanged = true;
+					bNotifyParent = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -85,11 +85,11 @@ namespace Welririx.DynamicPortal
 					this._emailSetupBaseData.SetNotNull("EMAILSETUPKEY");
 					_emailSetupBaseData.EMAILSETUPKEY = value;
 				}
-				if (bChanged)
+				if (bNotifyParent)
 				{
 					NotifyParent();
 				}
-				if (bWipeToParent)
+				if (bChanged)
 				{
 					InternalOnPropertyChanged("EMAILSETUPKEY", _emailSetupBaseData.EMAILSETUPKEY);
 

@@ -129,16 +129,16 @@ namespace Welririx.DynamicPortal
 				set
 				{
 					
-					bool bRaiseEvent = false;
-                    bool bKeyChanging = false;
+					bool bKeyChanging = false;
+                    bool bRaiseEvent = false;
 					
                     if (_saveApplicationBaseData.DPSAVEAPPKEY != value)
                     {
                         _saveApplicationBaseData.SetDirty("DPSAVEAPPKEY");
-                        bKeyChanging = true;
+                        bRaiseEvent = true;
                         IsValid = false;
                         IsLoaded = false;
-                        bRaiseEvent = true;
+                        bKeyChanging = true;
                     }
 
 					if (IsEmptyValue(value))
@@ -152,12 +152,12 @@ namespace Welririx.DynamicPortal
 						_saveApplicationBaseData.DPSAVEAPPKEY = value;
 					}
 
-                    if (bRaiseEvent)
+                    if (bKeyChanging)
                     {
                         NotifyParent();
                     }
 
-                    if (bKeyChanging)
+                    if (bRaiseEvent)
                     {
                         InternalOnPropertyChanged("DPSAVEAPPKEY", _saveApplicationBaseData.DPSAVEAPPKEY);
                     }

@@ -48,16 +48,16 @@ namespace Welririx.DynamicPortal
             }
             set
             {
-                bool en = false;
-                bool bn = false;
+                bool notifyParent = false;
+                bool changed = false;
 
 				if (this._userCustomizeDataBaseData.DPUSRCUSTDATAKEY != value)
                 {
 					this._userCustomizeDataBaseData.SetDirty("DPUSRCUSTDATAKEY");
-					bn = true;
+					changed = true;
                     base.IsValid = false;
                     base.IsLoaded = false;
-                    en = true;
+                    notifyParent = true;
                     
                 }
 
@@ -75,14 +75,14 @@ namespace Welririx.DynamicPortal
                     
 
                 }
-                if (en)
+                if (notifyParent)
                 {
 
                     base.NotifyParent();
                     
                 }
 
-                if (bn)
+                if (changed)
                 {
 
                     base.InternalOnPropertyChanged("DPUSRCUSTDATAKEY", _userCustomizeDataBaseData.DPUSRCUSTDATAKEY);
@@ -109,12 +109,12 @@ namespace Welririx.DynamicPortal
                 {
                     this.LoadByKey();
                 }
-                bool cn = false;
+                bool changed = false;
 
 				if (this._userCustomizeDataBaseData.WEBUSER != value)
                 {
 					this._userCustomizeDataBaseData.SetDirty("WEBUSER");
-					cn = true;
+					changed = true;
 
                 }
 
@@ -132,7 +132,7 @@ namespace Welririx.DynamicPortal
                     
 
                 }
-                if (cn)
+                if (changed)
                 {
 
                     base.InternalOnPropertyChanged("WEBUSER", _userCustomizeDataBaseData.WEBUSER);
@@ -202,12 +202,12 @@ namespace Welririx.DynamicPortal
                 case "DPUSRCUSTDATAKEY":
                     if (value is Int32){
         
-						if (((System.Int32)value) != this._userCustomizeDataBaseData.DPUSRCUSTDATAKEY)
+						if ((int)value != this._userCustomizeDataBaseData.DPUSRCUSTDATAKEY)
 						{
 							this._userCustomizeDataBaseData.SetDirty("DPUSRCUSTDATAKEY");
 							base.IsValid = false;
 							base.IsLoaded = false;
-							this._userCustomizeDataBaseData.DPUSRCUSTDATAKEY = ((System.Int32)value);
+							this._userCustomizeDataBaseData.DPUSRCUSTDATAKEY = (int)value;
 							
 							base.NotifyParent();
 
@@ -235,10 +235,10 @@ namespace Welririx.DynamicPortal
                     }
                     if (value is Int32){
         
-						if (((System.Int32)value) != this._userCustomizeDataBaseData.WEBUSER)
+						if ((int)value != this._userCustomizeDataBaseData.WEBUSER)
 						{
 							this._userCustomizeDataBaseData.SetDirty("WEBUSER");
-							this._userCustomizeDataBaseData.WEBUSER = ((System.Int32)value);
+							this._userCustomizeDataBaseData.WEBUSER = (int)value;
 							
 
 							base.InternalOnPropertyChanged("WEBUSER", _userCustomizeDataBaseData.WEBUSER);

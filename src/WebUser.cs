@@ -446,6 +446,10 @@ namespace Welririx.DynamicPortal
 											oWebUserLog.WebUserActivity = DPWebUserActivity.DPWUAChangePassword;
 											oWebUserLog.OldValue = "Password reset by admin";
 										}
+										else
+										{
+											return res;
+										}
 										break;
 									case "SECRETQUESTIONCODE":
 										oWebUserLog.WebUserActivity = DPWebUserActivity.DPWUAChangeQuestion;

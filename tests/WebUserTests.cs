@@ -171,6 +171,11 @@ namespace Welririx.DynamicPortal.Tests
 			Assert.NotEqual("", reset.inputPassword);
 			Assert.True(new HashManager<Md5Hash>().Verify(reset.inputPassword + "reset", stored.Password));
 			Assert.EndsWith(reset.inputPassword, File.ReadAllText(Assert.Single(pickup.GetFiles()).FullName).TrimEnd());
+
+			int logCount = LogsOf(user).Length;
+			stored.IsPasswordResetRequired = false;
+			Assert.True(stored.Update().IsSuccess);
+			Assert.Equal(logCount, LogsOf(user).Length);
 		}
 
 		[Fact]
